@@ -1,0 +1,6 @@
+namespace Windows7LocationApi
+{
+	public partial class App : System.Windows.Application
+	{
+	}
+}
